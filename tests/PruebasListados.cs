@@ -24,31 +24,21 @@ namespace ListadosDeAlumnos.Tests
             }
         }
 
-        [Fact]
-        public void ListadoConAvanceAcademicoConCreditosEnLaFacultad015()
-        {
-            using (var form = Abre())
-            {
-                Elige(form, "comboBoxTipo", "CON AVANCE ACADÉMICO");
-                var listado = VerListado(form);
-                Assert.Equal(GENERAL + "|Créditos aprobados|Créditos del plan|Materias aprobadas|Materias del plan", listado[0]);
-                Assert.Equal("1004|ALVAREZ JUAN|A1|2021|BAJA|P1|300|400|40|50", listado[1]);
-            }
-        }
-
-        [Fact]
-        public void ListadoConAvanceAcademicoSinCreditosEnOtraFacultad()
+        [Theory]
+        [InlineData("015", "|Créditos aprobados|Créditos del plan|Materias aprobadas|Materias del plan", "|300|400|40|50")]
+        [InlineData("016", "|Materias aprobadas|Materias del plan", "|40|50")]
+        public void ListadoConAvanceAcademicoConCreditosSoloEnLaFacultad015(string facultad, string columnas, string avance)
         {
             Abre().Dispose();
-            Ejecuta("UPDATE facultad SET id_dependencia = '016'");
+            Ejecuta(facultad == "015" ? "DO 0" : "UPDATE facultad SET id_dependencia = '016'");
             try
             {
                 using (var form = Abre())
                 {
                     Elige(form, "comboBoxTipo", "CON AVANCE ACADÉMICO");
                     var listado = VerListado(form);
-                    Assert.Equal(GENERAL + "|Materias aprobadas|Materias del plan", listado[0]);
-                    Assert.Equal("1004|ALVAREZ JUAN|A1|2021|BAJA|P1|40|50", listado[1]);
+                    Assert.Equal(GENERAL + columnas, listado[0]);
+                    Assert.Equal("1004|ALVAREZ JUAN|A1|2021|BAJA|P1" + avance, listado[1]);
                 }
             }
             finally
