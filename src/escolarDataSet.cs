@@ -113,8 +113,9 @@ namespace ListadosDeAlumnos.escolarDataSetTableAdapters
         }
 
         /// <summary>
-        /// vigente is the constant "1" that the form passes: read as the flag of the student's
-        /// record in force. hoy is the database's date, from which the age is computed.
+        /// vigente is the constant "1" that the form passes, read in the plainest way: the flag of
+        /// the student's record in force. hoy, the database's date, is passed to every listing;
+        /// the one with personal data computes the age from it.
         /// </summary>
         public void Fill(DataTable tabla, string orden1, string orden2, string orden3, string orden4, string orden5, string vigente, string hoy, string carrera, string generacion, string estatus, string estatus01, string estatus02, string estatus03, string estatus04, string estatus05, string gradoT, string gradoL, string gradoE, string gradoM, string gradoD)
         {
