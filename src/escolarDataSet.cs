@@ -30,6 +30,13 @@ namespace ListadosDeAlumnos.escolarDataSetTableAdapters
     /// </summary>
     public class TableAdapterEscolar
     {
+        /// <summary>
+        /// The career, generation and status filter, one text for the listings and the photo export
+        /// so that the exported photos match the listing.
+        /// </summary>
+        protected const string FILTRO = " a.clave_carrera LIKE @carrera AND a.generacion LIKE @generacion" +
+            " AND (a.clave_estatus LIKE @estatus OR a.clave_estatus IN (@estatus01, @estatus02, @estatus03, @estatus04, @estatus05))";
+
         public bool ClearBeforeFill { get; set; } = true;
         public MySqlConnection Connection { get; } = new MySqlConnection();
 
@@ -86,8 +93,7 @@ namespace ListadosDeAlumnos.escolarDataSetTableAdapters
         public DataTable GetData(string carrera, string generacion, string estatus, string estatus01, string estatus02, string estatus03, string estatus04, string estatus05)
         {
             return Consulta(new DataTable(), "SELECT a.matricula, f.foto FROM alumnos a JOIN fotografias f ON f.matricula = a.matricula" +
-                " WHERE a.clave_carrera LIKE @carrera AND a.generacion LIKE @generacion" +
-                " AND (a.clave_estatus LIKE @estatus OR a.clave_estatus IN (@estatus01, @estatus02, @estatus03, @estatus04, @estatus05))",
+                " WHERE" + FILTRO,
                 new[] { "@carrera", "@generacion", "@estatus", "@estatus01", "@estatus02", "@estatus03", "@estatus04", "@estatus05" },
                 new[] { carrera, generacion, estatus, estatus01, estatus02, estatus03, estatus04, estatus05 });
         }
@@ -127,8 +133,7 @@ namespace ListadosDeAlumnos.escolarDataSetTableAdapters
             Consulta(tabla, "SELECT a.matricula, a.nombre, a.clave_carrera AS carrera, a.generacion, e.nombre AS estatus, a.plan_estudios" + columnas +
                 " FROM alumnos a JOIN carreras c ON c.clave_carrera = a.clave_carrera JOIN estatus e ON e.clave_estatus = a.clave_estatus" +
                 " JOIN planes p ON p.plan_estudios = a.plan_estudios" +
-                " WHERE a.vigente = @vigente AND a.clave_carrera LIKE @carrera AND c.grado IN (@T, @L, @E, @M, @D) AND a.generacion LIKE @generacion" +
-                " AND (a.clave_estatus LIKE @estatus OR a.clave_estatus IN (@estatus01, @estatus02, @estatus03, @estatus04, @estatus05))" + orden,
+                " WHERE a.vigente = @vigente AND c.grado IN (@T, @L, @E, @M, @D) AND" + FILTRO + orden,
                 new[] { "@vigente", "@hoy", "@carrera", "@generacion", "@estatus", "@estatus01", "@estatus02", "@estatus03", "@estatus04", "@estatus05", "@T", "@L", "@E", "@M", "@D" },
                 new[] { vigente, hoy, carrera, generacion, estatus, estatus01, estatus02, estatus03, estatus04, estatus05, gradoT, gradoL, gradoE, gradoM, gradoD });
         }

@@ -84,11 +84,11 @@ INSERT INTO fotografias VALUES ('1001', x'FFD8FF01'), ('1002', x'FFD8FF0202'), (
         }
 
         /// <summary>
-        /// The matrículas of the listing, in the order shown.
+        /// The matrículas of a listing, in the order shown.
         /// </summary>
-        public static string Matriculas(Form form)
+        public static string Matriculas(List<string> listado)
         {
-            return string.Join(",", VerListado(form).Skip(1).Select(f => f.Split('|')[0]));
+            return string.Join(",", listado.Skip(1).Select(f => f.Split('|')[0]));
         }
 
         /// <summary>

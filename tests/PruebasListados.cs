@@ -18,7 +18,7 @@ namespace ListadosDeAlumnos.Tests
                 var listado = VerListado(form);
                 Assert.Equal(GENERAL, listado[0]);
                 Assert.Equal("1004|ALVAREZ JUAN|A1|2021|BAJA|P1", listado[1]);
-                Assert.Equal("1004,1002,1005,1001,1003", string.Join(",", listado.Skip(1).Select(f => f.Split('|')[0])));
+                Assert.Equal("1004,1002,1005,1001,1003", Matriculas(listado));
                 Assert.True(Busca<Control>(form, "reportViewer").Visible);
                 Assert.False(Busca<PictureBox>(form, "pictureBoxReloj").Visible);
             }
@@ -71,7 +71,7 @@ namespace ListadosDeAlumnos.Tests
                 var listado = VerListado(form);
                 Assert.Equal(GENERAL + "|Promedio", listado[0]);
                 Assert.Equal("1004|ALVAREZ JUAN|A1|2021|BAJA|P1|9.50", listado[1]);
-                Assert.Equal("1004,1002,1001,1005,1003", string.Join(",", listado.Skip(1).Select(f => f.Split('|')[0])));
+                Assert.Equal("1004,1002,1001,1005,1003", Matriculas(listado));
             }
         }
 
@@ -81,21 +81,21 @@ namespace ListadosDeAlumnos.Tests
             using (var form = Abre())
             {
                 Elige(form, "comboBoxCarrera", "LICENCIATURA");
-                Assert.Equal("1004,1001", Matriculas(form));
+                Assert.Equal("1004,1001", Matriculas(VerListado(form)));
                 Elige(form, "comboBoxCarrera", "POSGRADO");
-                Assert.Equal("1002,1005,1003", Matriculas(form));
+                Assert.Equal("1002,1005,1003", Matriculas(VerListado(form)));
                 Elige(form, "comboBoxCarrera", "A1 - QUIMICA");
-                Assert.Equal("1004,1001", Matriculas(form));
+                Assert.Equal("1004,1001", Matriculas(VerListado(form)));
 
                 Elige(form, "comboBoxCarrera", "TODAS");
                 Elige(form, "comboBoxEstatus", "TODOS LOS INSCRITOS");
-                Assert.Equal("1002,1005,1001", Matriculas(form));
+                Assert.Equal("1002,1005,1001", Matriculas(VerListado(form)));
                 Elige(form, "comboBoxEstatus", "BAJA");
-                Assert.Equal("1004,1003", Matriculas(form));
+                Assert.Equal("1004,1003", Matriculas(VerListado(form)));
 
                 Elige(form, "comboBoxEstatus", "TODOS");
                 Elige(form, "comboBoxGeneracion", "2020");
-                Assert.Equal("1005,1001,1003", Matriculas(form));
+                Assert.Equal("1005,1001,1003", Matriculas(VerListado(form)));
             }
         }
 
@@ -107,7 +107,7 @@ namespace ListadosDeAlumnos.Tests
                 Elige(form, "comboBoxOrden1", "Generación");
                 Elige(form, "comboBoxOrden2", "Nombre");
                 Busca<Button>(form, "buttonOrden2").PerformClick();
-                Assert.Equal("1003,1001,1005,1002,1004", Matriculas(form));
+                Assert.Equal("1003,1001,1005,1002,1004", Matriculas(VerListado(form)));
             }
         }
 
