@@ -648,8 +648,8 @@ namespace ListadosDeAlumnos
 
             // Only career, generation and status are passed to the dialog. The grade letters and
             // sort order are not.
-            var frm = new FormExportarFotos(CADENA_CONEXION, carrera, generacion, estatus, estatus01, estatus02, estatus03, estatus04, estatus05);
-            frm.ShowDialog(this);
+            using (var frm = new FormExportarFotos(CADENA_CONEXION, carrera, generacion, estatus, estatus01, estatus02, estatus03, estatus04, estatus05))
+                frm.ShowDialog(this);
         }
     }
 }
