@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static ListadosDeAlumnos.Tests.Pruebas;
@@ -117,7 +118,7 @@ namespace ListadosDeAlumnos.Tests
             using (var form = Abre())
             {
                 // The database refuses the listing's connection.
-                var hoy = (escolarDataSetTableAdapters.HoyTableAdapter)typeof(FormListadosDeAlumnos).GetField("hoyTableAdapter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                var hoy = (escolarDataSetTableAdapters.HoyTableAdapter)typeof(FormListadosDeAlumnos).GetField("hoyTableAdapter", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 hoy.Connection.ConnectionString = CADENA.Replace("Password=escolar", "Password=equivocada");
                 var mensajes = Atiende(() => Busca<Button>(form, "buttonVerListado").PerformClick());
                 Assert.Single(mensajes);

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Xunit;
 using static ListadosDeAlumnos.Tests.Pruebas;
 
@@ -13,9 +14,9 @@ namespace ListadosDeAlumnos.Tests
                 Assert.Equal("TODAS,2020,2021", Elementos(form, "comboBoxGeneracion"));
                 Assert.Equal("TODOS,TODOS LOS INSCRITOS,ACTIVO,BAJA,INSCRITO", Elementos(form, "comboBoxEstatus"));
                 Assert.Equal("TODAS,LICENCIATURA,POSGRADO,ESPECIALIDAD,MAESTRIA,DOCTORADO,A1 - QUIMICA,B2 - FISICA,C3 - BIOLOGIA,E4 - ORTODONCIA", Elementos(form, "comboBoxCarrera"));
-                Assert.Equal("TODAS", Busca<System.Windows.Forms.TextBox>(form, "textBoxCarrera").Text);
-                Assert.Equal("DE CONSULTA GENERAL", Busca<System.Windows.Forms.TextBox>(form, "textBoxTipo").Text);
-                Assert.Equal("Nombre", Busca<System.Windows.Forms.TextBox>(form, "textBoxOrden1").Text);
+                Assert.Equal("TODAS", Busca<TextBox>(form, "textBoxCarrera").Text);
+                Assert.Equal("DE CONSULTA GENERAL", Busca<TextBox>(form, "textBoxTipo").Text);
+                Assert.Equal("Nombre", Busca<TextBox>(form, "textBoxOrden1").Text);
             }
         }
 
@@ -29,9 +30,9 @@ namespace ListadosDeAlumnos.Tests
                 Elige(form, "comboBoxOrden2", "Nombre");
                 Assert.Equal("Carrera,Generación,Plan de Estudios", Elementos(form, "comboBoxOrden3"));
                 Elige(form, "comboBoxOrden3", "Carrera");
-                Assert.True(Busca<System.Windows.Forms.Panel>(form, "panelOrden4").Visible);
+                Assert.True(Busca<Panel>(form, "panelOrden4").Visible);
 
-                var boton = Busca<System.Windows.Forms.Button>(form, "buttonOrden2");
+                var boton = Busca<Button>(form, "buttonOrden2");
                 boton.PerformClick();
                 Assert.Equal("DES", boton.Text);
                 boton.PerformClick();
@@ -41,15 +42,15 @@ namespace ListadosDeAlumnos.Tests
                 boton.PerformClick();
                 Elige(form, "comboBoxOrden2", "Generación");
                 Assert.Equal("DES", boton.Text);
-                Assert.Equal("", Busca<System.Windows.Forms.TextBox>(form, "textBoxOrden3").Text);
+                Assert.Equal("", Busca<TextBox>(form, "textBoxOrden3").Text);
                 Assert.Equal("Nombre,Carrera,Plan de Estudios", Elementos(form, "comboBoxOrden3"));
-                Assert.False(Busca<System.Windows.Forms.Panel>(form, "panelOrden4").Visible);
+                Assert.False(Busca<Panel>(form, "panelOrden4").Visible);
 
-                Busca<System.Windows.Forms.Button>(form, "buttonOrden").PerformClick();
-                Assert.Equal("Nombre", Busca<System.Windows.Forms.TextBox>(form, "textBoxOrden1").Text);
-                Assert.Equal("", Busca<System.Windows.Forms.TextBox>(form, "textBoxOrden2").Text);
+                Busca<Button>(form, "buttonOrden").PerformClick();
+                Assert.Equal("Nombre", Busca<TextBox>(form, "textBoxOrden1").Text);
+                Assert.Equal("", Busca<TextBox>(form, "textBoxOrden2").Text);
                 Assert.Equal("ASC", boton.Text);
-                Assert.False(Busca<System.Windows.Forms.Panel>(form, "panelOrden3").Visible);
+                Assert.False(Busca<Panel>(form, "panelOrden3").Visible);
 
                 Elige(form, "comboBoxTipo", "CON PROMEDIO");
                 Assert.Equal("Nombre,Carrera,Generación,Estatus,Promedio", Elementos(form, "comboBoxOrden1"));
